@@ -17,7 +17,7 @@ namespace GeneXus.Programs {
       }
 
       [WebMethod]
-      public System.Collections.ArrayList execute( )
+      public ArrayList execute( )
       {
          // Falls back to client.exe.config only when no file name is set, so a name set earlier is
          // never overwritten.
@@ -27,10 +27,10 @@ namespace GeneXus.Programs {
          }
          try
          {
-            new GeneXus.Programs.reorg().execute();
+            new reorg().execute();
             NotifyEnd();
          }
-         catch( System.Exception e )
+         catch( Exception e )
          {
             // A BadImageFormatException is rethrown rather than logged, so it never counts as a
             // failed update.
